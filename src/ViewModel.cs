@@ -9,13 +9,13 @@ namespace SampleComboBox
         private ObservableCollection<DateTimeObject> suggestion;
 
         /// <summary>
-        /// Replacing this collection raises no change notification; items added to or removed from
+        /// Replacing this collection raises PropertyChanged; items added to or removed from
         /// it are announced through ObservableCollection.
         /// </summary>
         public ObservableCollection<DateTimeObject> Suggestion
         {
             get { return suggestion; }
-            set { suggestion = value; }
+            set { suggestion = value; RaisePropertyChanged(nameof(Suggestion)); }
         }
 
         public ViewModel()

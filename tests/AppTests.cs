@@ -1,4 +1,5 @@
 using System;
+using System.Collections.ObjectModel;
 using System.Linq;
 using Syncfusion.XForms.ComboBox;
 using Xamarin.Forms;
@@ -29,6 +30,17 @@ namespace SampleComboBox.Tests
 			row.BindingContext = items[0];
 			var label = (Label)((StackLayout)row.Children[0]).Children[0];
 			Assert.Equal("test", label.Text);
+		}
+
+		[Fact]
+		public void NewSuggestionReachesComboBox()
+		{
+			var page = new App().MainPage;
+			var viewModel = (ViewModel)page.BindingContext;
+			var suggestion = new ObservableCollection<DateTimeObject>();
+
+			Assert.PropertyChanged(viewModel, nameof(ViewModel.Suggestion), () => viewModel.Suggestion = suggestion);
+			Assert.Same(suggestion, page.FindByName<SfComboBox>("comboBox").DataSource);
 		}
 
 		[Fact]
