@@ -17,7 +17,7 @@ namespace SampleComboBox.Tests
 		[Fact]
 		public void StartShowsSuggestionsInComboBox()
 		{
-			var page = (MainPage)new App().MainPage;
+			var page = new App().MainPage;
 			var comboBox = page.FindByName<SfComboBox>("comboBox");
 			var items = comboBox.DataSource.Cast<DateTimeObject>().ToList();
 
